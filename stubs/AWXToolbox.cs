@@ -1,0 +1,28 @@
+// Stand-in for the AWXToolbox library, reading the AWX header
+using System;
+using System.IO;
+
+namespace AWXToolbox
+{
+    public abstract class AWXBase
+    {
+        public abstract bool ReadHead(string filename);
+    }
+
+    public struct AWXHead2
+    {
+        public short elementID;
+    }
+
+    public class AWXProduct3 : AWXBase
+    {
+        public AWXHead2 m_head2;
+
+        public override bool ReadHead(string filename)
+        {
+            byte[] head = File.ReadAllBytes(filename);
+            m_head2.elementID = BitConverter.ToInt16(head, 48);
+            return BitConverter.ToInt16(head, 26) == 3;
+        }
+    }
+}
