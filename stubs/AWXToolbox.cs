@@ -20,7 +20,8 @@ namespace AWXToolbox
 
         public override bool ReadHead(string filename)
         {
-            byte[] head = File.ReadAllBytes(filename);
+            using BinaryReader reader = new BinaryReader(File.OpenRead(filename));
+            byte[] head = reader.ReadBytes(50);
             m_head2.elementID = BitConverter.ToInt16(head, 48);
             return BitConverter.ToInt16(head, 26) == 3;
         }
