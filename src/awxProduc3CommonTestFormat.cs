@@ -26,7 +26,7 @@ namespace renvofen.micaps3
             try
             {
                 AWXProduct3 awx = new AWXProduct3();
-                bool reVal = ((AWXBase)awx).ReadHead(filename);
+                bool reVal = awx.ReadHead(filename);
                 if (reVal && awx.m_head2.elementID != 21)
                 {
                     return "yes";
