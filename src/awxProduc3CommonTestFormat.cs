@@ -26,8 +26,7 @@ namespace renvofen.micaps3
             try
             {
                 AWXProduct3 awx = new AWXProduct3();
-                bool reVal = awx.ReadHead(filename);
-                if (reVal && awx.m_head2.elementID != 21)
+                if (awx.ReadHead(filename) && awx.m_head2.elementID != 21)
                 {
                     return "yes";
                 }
