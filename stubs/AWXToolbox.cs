@@ -4,21 +4,16 @@ using System.IO;
 
 namespace AWXToolbox
 {
-    public abstract class AWXBase
-    {
-        public abstract bool ReadHead(string filename);
-    }
-
     public struct AWXHead2
     {
         public short elementID;
     }
 
-    public class AWXProduct3 : AWXBase
+    public class AWXProduct3
     {
         public AWXHead2 m_head2;
 
-        public override bool ReadHead(string filename)
+        public bool ReadHead(string filename)
         {
             using BinaryReader reader = new BinaryReader(File.OpenRead(filename));
             byte[] head = reader.ReadBytes(50);
